@@ -27,19 +27,6 @@ namespace Model.Tests
             return table.PersistentDataMembers.Where(m => !m.IsAssociation);
         }
 
-        /// <summary>A value of the column's type that differs for each seed.</summary>
-        private static object Value(Type type, int seed)
-        {
-            type = Nullable.GetUnderlyingType(type) ?? type;
-            if (type == typeof(string)) return "v" + seed;
-            if (type == typeof(DateTime)) return new DateTime(2026, 1, 1, 8, 30, 0).AddDays(seed);
-            if (type == typeof(decimal)) return 10.25m + seed;
-            if (type == typeof(int)) return 100 + seed;
-            if (type == typeof(long)) return 1000L + seed;
-            if (type == typeof(bool)) return seed % 2 == 0;
-            throw new NotSupportedException(type.Name);
-        }
-
         [Fact]
         public void EveryKeyedTableStoresAndReadsBackEveryColumn()
         {
@@ -53,11 +40,11 @@ namespace Model.Tests
                     int seed = 0;
                     foreach (var column in Columns(table))
                     {
-                        ((PropertyInfo)column.Member).SetValue(row, Value(column.Type, ++seed));
+                        ((PropertyInfo)column.Member).SetValue(row, TestRows.Value(column.Type, ++seed));
                     }
                     return row;
                 }).ToArray();
-                Stored.Rows(connection, rows);
+                TestRows.Store(connection, rows);
 
                 using (var context = new DataContext(connection))
                 {
@@ -67,7 +54,7 @@ namespace Model.Tests
                         int seed = 0;
                         foreach (var column in Columns(table))
                         {
-                            Assert.True(Equals(Value(column.Type, ++seed), ((PropertyInfo)column.Member).GetValue(row)),
+                            Assert.True(Equals(TestRows.Value(column.Type, ++seed), ((PropertyInfo)column.Member).GetValue(row)),
                                 table.Type.Name + "." + column.Name + " reads back what was stored");
                         }
                     }
@@ -87,7 +74,7 @@ namespace Model.Tests
                     var property = (PropertyInfo)column.Member;
                     string name = table.Type.Name + "." + property.Name;
                     object row = Activator.CreateInstance(table.Type);
-                    object value = Value(column.Type, 1);
+                    object value = TestRows.Value(column.Type, 1);
                     var seen = new List<string>();
                     ((INotifyPropertyChanging)row).PropertyChanging += (s, e) =>
                         seen.Add("changing:" + Equals(value, property.GetValue(row)));
@@ -99,7 +86,7 @@ namespace Model.Tests
                         name + " raised " + string.Join(", ", seen));
 
                     seen.Clear();
-                    property.SetValue(row, Value(column.Type, 1));
+                    property.SetValue(row, TestRows.Value(column.Type, 1));
                     Assert.True(seen.Count == 0, name + " raised events for an equal value");
                 }
             }
@@ -110,7 +97,7 @@ namespace Model.Tests
         {
             using (var connection = SqlServerStandIn.Open())
             {
-                Assert.ThrowsAny<Exception>(() => Stored.Rows(connection,
+                Assert.ThrowsAny<Exception>(() => TestRows.Store(connection,
                     new Base_ProjectType { ProjectTypeId = "T1", ProjectTypeName = "Refinery" },
                     new Base_ProjectType { ProjectTypeName = "Chemical" }));
 
