@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Data.Linq;
-using System.Data.Linq.Mapping;
 using System.Linq;
 using System.Reflection;
 using Stubs;
@@ -351,10 +350,7 @@ namespace Model.Tests
         [Fact]
         public void EveryViewReadsBackARowOfItsTable()
         {
-            var mapping = new AttributeMappingSource().GetModel(typeof(DataContext));
-            var views = typeof(Base_Project).Assembly.GetTypes()
-                .Where(t => t.Name.StartsWith("View_") && t.GetCustomAttribute<TableAttribute>() != null)
-                .Select(t => mapping.GetMetaType(t)).ToList();
+            var views = TestRows.Tables().Where(t => t.Type.Name.StartsWith("View_")).ToList();
             Assert.Equal(13, views.Count);
             using (var connection = SqlServerStandIn.Open())
             using (var context = new DataContext(connection))

@@ -13,15 +13,6 @@ namespace Model.Tests
 {
     public class RuleTests
     {
-        private static readonly MetaModel Mapping = new AttributeMappingSource().GetModel(typeof(DataContext));
-
-        private static IEnumerable<MetaType> Tables()
-        {
-            return typeof(Base_Project).Assembly.GetTypes()
-                .Where(t => t.GetCustomAttribute<TableAttribute>() != null)
-                .Select(t => Mapping.GetMetaType(t));
-        }
-
         private static IEnumerable<MetaDataMember> Columns(MetaType table)
         {
             return table.PersistentDataMembers.Where(m => !m.IsAssociation);
@@ -30,7 +21,7 @@ namespace Model.Tests
         [Fact]
         public void EveryKeyedTableStoresAndReadsBackEveryColumn()
         {
-            var tables = Tables().Where(t => t.IdentityMembers.Count > 0).ToList();
+            var tables = TestRows.Tables().Where(t => t.IdentityMembers.Count > 0).ToList();
             Assert.Equal(51, tables.Count);
             using (var connection = SqlServerStandIn.Open())
             {
@@ -65,7 +56,7 @@ namespace Model.Tests
         [Fact]
         public void EveryColumnSetterTellsTheChangeTrackerBeforeAndAfterItsWrite()
         {
-            var entities = Tables().Where(t => typeof(INotifyPropertyChanging).IsAssignableFrom(t.Type)).ToList();
+            var entities = TestRows.Tables().Where(t => typeof(INotifyPropertyChanging).IsAssignableFrom(t.Type)).ToList();
             Assert.Equal(51, entities.Count);
             foreach (var table in entities)
             {

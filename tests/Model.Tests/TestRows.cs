@@ -1,11 +1,25 @@
 using System;
+using System.Collections.Generic;
 using System.Data.Linq;
+using System.Data.Linq.Mapping;
+using System.Linq;
+using System.Reflection;
 using Mono.Data.Sqlite;
 
 namespace Model.Tests
 {
     internal static class TestRows
     {
+        private static readonly MetaModel Mapping = new AttributeMappingSource().GetModel(typeof(DataContext));
+
+        /// <summary>Every class of Model that carries [Table], as the mapping model sees it.</summary>
+        public static IEnumerable<MetaType> Tables()
+        {
+            return typeof(Base_Project).Assembly.GetTypes()
+                .Where(t => t.GetCustomAttribute<TableAttribute>() != null)
+                .Select(t => Mapping.GetMetaType(t));
+        }
+
         /// <summary>Submits rows through a DataContext of their own, as a caller does.</summary>
         public static void Store(SqliteConnection connection, params object[] rows)
         {
