@@ -13,10 +13,8 @@ namespace Model.Tests
         [Fact]
         public void EveryForeignKeyAssociationKeepsBothEndsAndItsKeyInStep()
         {
-            var model = new AttributeMappingSource().GetModel(typeof(DataContext));
-            var associations = typeof(Base_Project).Assembly.GetTypes()
-                .Where(t => t.GetCustomAttribute<TableAttribute>() != null)
-                .SelectMany(t => model.GetMetaType(t).Associations)
+            var associations = TestRows.Tables()
+                .SelectMany(t => t.Associations)
                 .Where(a => a.IsForeignKey)
                 .ToList();
             Assert.Equal(100, associations.Count);
